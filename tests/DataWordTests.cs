@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace IXVOFEN.Tests
+{
+    public class DataWordTests
+    {
+        /// <summary>Runs a report and returns what Word_Activate shows.</summary>
+        internal static string Report(Action<DataWORD> write)
+        {
+            StringWriter shown = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(shown);
+            try
+            {
+                DataWORD word = new DataWORD();
+                word.Word_Open();
+                write(word);
+                word.Word_Activate("Report");
+                word.Word_Close(true);
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+            }
+            return shown.ToString();
+        }
+
+        [Fact]
+        public void ReportShowsTitleTextAndTableInOrder()
+        {
+            string shown = Report(word =>
+            {
+                word.Word_Title("Belüftung");
+                word.Word_Text("Becken 1");
+                word.Word_Tabelle(2, 2);
+                word.Word_Tabelle_Text(1, 1, "Fläche");
+                word.Word_Tabelle_Text(1, 2, "200 m²");
+                word.Word_Tabelle_Text(2, 1, "Volumen");
+                word.Word_Tabelle_Text(2, 2, "1000 m³");
+            });
+
+            int iTitle = shown.IndexOf("Belüftung");
+            int iText = shown.IndexOf("Becken 1");
+            Assert.True(iTitle >= 0 && iText > iTitle, shown);
+            Assert.Contains("Fläche\t200 m²\nVolumen\t1000 m³", shown);
+            Assert.True(shown.IndexOf("Fläche") > iText, shown);
+        }
+    }
+}
