@@ -1019,10 +1019,9 @@ namespace IXVOFEN {
 
 
 
-        // The leftover width is divided by all columns, the widened one included. Example: a 16 cm
-        // table with 4 columns and fWidth 4 gives (16 - 4) / 4 = 3 cm for each other column, so
-        // the row totals 4 + 3 * 3 = 13 cm.
-        double rest = (c_dTabelle_Breite - fWidth) / iColumns ;
+        // The leftover width is shared by the other columns. Example: a 16 cm table with 4 columns
+        // and fWidth 4 gives (16 - 4) / 3 = 4 cm for each other column, so the row totals 16 cm.
+        double rest = (c_dTabelle_Breite - fWidth) / (iColumns - 1) ;
 
 
 
@@ -1775,11 +1774,9 @@ namespace IXVOFEN {
 
           Word_doc.ActiveWindow.Selection.ParagraphFormat.Alignment   = Word.WdParagraphAlignment.wdAlignParagraphCenter;
 
-          Word_doc.ActiveWindow.Selection.TypeText("DEMO");
-
-          // Bold is set after TypeText, so it affects the selection left behind after typing, not
-          // the text already typed.
           Word_doc.ActiveWindow.Selection.Font.Bold = 1;
+
+          Word_doc.ActiveWindow.Selection.TypeText("DEMO");
 
 
 
@@ -1793,9 +1790,9 @@ namespace IXVOFEN {
 
           Word_doc.ActiveWindow.Selection.ParagraphFormat.Alignment   = Word.WdParagraphAlignment.wdAlignParagraphCenter;
 
-          Word_doc.ActiveWindow.Selection.TypeText("DEMO");
-
           Word_doc.ActiveWindow.Selection.Font.Bold = 1;
+
+          Word_doc.ActiveWindow.Selection.TypeText("DEMO");
 
 
 

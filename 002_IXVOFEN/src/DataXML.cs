@@ -83,6 +83,7 @@ namespace IXVOFEN
 								if (xmlTemp.Name.CompareTo(strElement) == 0)
 								{
 									strValue = xmlTemp.GetAttribute(strKey);
+									bRet = true;
 									i=counterDb;
 								}
 								else

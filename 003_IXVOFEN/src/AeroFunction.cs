@@ -955,7 +955,7 @@ namespace IXVOFEN
 
                 d = d1 / d2;
                 // Geometric series of growing payments discounted by interest. Example: 5 %
-                // interest, 2 % growth, 10 years gives about 8.66.
+                // interest, 2 % growth, 10 years gives about 8.56.
                 d = dq * d;
             }
             return d;
@@ -971,10 +971,7 @@ namespace IXVOFEN
         /// <returns></returns>
         public static double LK(double dKosten, double dPreissteigerung, double dZinssatz, double dZeit)
         {
-            // The rates are already divided by 100 here, and DFAKRP divides them by 100 again, so
-            // percent inputs end up scaled by 1/10000.
-            dZinssatz = dZinssatz / 100;
-            dPreissteigerung = dPreissteigerung / 100;
+            // The rates are in percent; DFAKRP divides them by 100.
 
             double d = DFAKRP(dPreissteigerung, dZinssatz, dZeit);
             d = d * dKosten;
@@ -1014,10 +1011,9 @@ namespace IXVOFEN
         /// <returns></returns>
         public static double O2Bedarf_BdBSB5(int iQtd, int iCBSB)
         {
-            // Integer division: iQtd * iCBSB is divided by 1000 as int before widening, so the
-            // fraction is dropped (e.g. 1500 * 3 / 1000 = 4, not 4.5). The product can overflow
-            // int for large inputs.
-            return iQtd * iCBSB / 1000;
+            // Divided as double, so the fraction stays (e.g. 1500 * 3 / 1000 = 4.5). The product can
+            // overflow int for large inputs.
+            return iQtd * iCBSB / 1000.0;
         }
 
         /// <summary>
