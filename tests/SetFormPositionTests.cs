@@ -5,6 +5,7 @@ using Xunit;
 
 namespace IXVOFEN.Tests
 {
+    [Collection("Windows Forms")]
     public class SetFormPositionTests
     {
         /// <summary>Lets the form take in what the X server did with its window.</summary>

@@ -811,7 +811,7 @@ namespace CADATLLib {
         }
         
         public void Dispose() {
-            Finalize();
+            Teardown();
             // This runs after the explicit teardown so the finalizer does not run it a second
             // time.
             System.GC.SuppressFinalize(this);
