@@ -47,5 +47,23 @@ namespace IXVOFEN.Tests
             Assert.Contains("Fläche\t200 m²\nVolumen\t1000 m³", shown);
             Assert.True(shown.IndexOf("Fläche") > iText, shown);
         }
+    
+        [Fact]
+        public void DemoReportCarriesItsMarkAboveAndBelowAndShowsPictures()
+        {
+            string strPicture = Path.Combine(Path.GetTempPath(), "ixvofen-bild.png");
+            File.WriteAllBytes(strPicture, new byte[] { 137, 80, 78, 71 });
+            string shown = Report(word =>
+            {
+                word._setReport_Demo(true);
+                word.Word_Text("Becken 1");
+                word.Word_Picture(strPicture, true);
+                // A picture file that does not exist is logged, and the report goes on.
+                word.Word_Picture(strPicture + ".fehlt", false);
+                word.Word_Text("Ende");
+            });
+
+            Assert.Equal("DEMO\nBecken 1\n[ixvofen-bild.png]\nEnde\nDEMO", shown.Replace("\r", "").TrimEnd('\n'));
+        }
     }
 }
