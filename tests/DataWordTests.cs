@@ -4,6 +4,7 @@ using Xunit;
 
 namespace IXVOFEN.Tests
 {
+    [Collection("Logfile")]
     public class DataWordTests
     {
         /// <summary>Runs a report and returns what Word_Activate shows.</summary>

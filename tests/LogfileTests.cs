@@ -3,6 +3,8 @@ using Xunit;
 
 namespace IXVOFEN.Tests
 {
+    // Logfile.AppPath is shared: the tests that log run one after another.
+    [Collection("Logfile")]
     public class LogfileTests
     {
         [Fact]
