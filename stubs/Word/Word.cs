@@ -108,7 +108,7 @@ namespace Microsoft.Office.Interop.Word
         public Paragraphs Paragraphs { get; private set; }
         public Tables Tables { get; private set; }
         public Window ActiveWindow { get; private set; }
-        public WdProtectionType? Protection { get; private set; }
+        internal WdProtectionType? Protection { get; private set; }
 
         public Range Range() { return new Range(this, 0, Length); }
 
@@ -124,10 +124,7 @@ namespace Microsoft.Office.Interop.Word
             Protection = Type;
         }
 
-        internal int Length
-        {
-            get { int i = 0; foreach (Block b in Body) i += b.Length; return i; }
-        }
+        internal int Length { get { return Text.Length; } }
 
         internal int PositionOf(Table table)
         {
@@ -178,6 +175,17 @@ namespace Microsoft.Office.Interop.Word
                     return;
                 }
                 iPos -= b.Length;
+            }
+        }
+
+        /// <summary>The body as Word counts its positions, a table row a line.</summary>
+        internal string Text
+        {
+            get
+            {
+                StringBuilder sb = new StringBuilder();
+                foreach (Block b in Body) sb.Append(b.Table != null ? b.Table.Text : b.Text.ToString());
+                return sb.ToString();
             }
         }
 
@@ -309,7 +317,6 @@ namespace Microsoft.Office.Interop.Word
             m_Cell = cell;
         }
 
-        public int Start { get { return Offset + m_iStart; } }
         public int End { get { return Offset + m_iEnd; } }
         public Font Font { get; private set; }
         public WdUnderline Underline { get; set; }
@@ -460,11 +467,11 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Moves to the start of the line Count lines away, within the body's lines.</summary>
         private int MoveLines(int iCount)
         {
-            string strBody = m_Doc.Show();
+            string strBody = m_Doc.Text;
             List<int> starts = new List<int> { 0 };
-            for (int i = 0; i < strBody.Length; i++)
+            for (int i = 0; i + 1 < strBody.Length; i++)
             {
-                if (strBody[i] == '\n' && i + 1 < m_Doc.Length) starts.Add(i + 1);
+                if (strBody[i] == '\n' || (strBody[i] == '\r' && strBody[i + 1] != '\n')) starts.Add(i + 1);
             }
             int iLine = starts.FindLastIndex(s => s <= m_iPos);
             int iNew = Math.Max(0, Math.Min(iLine + iCount, starts.Count - 1));
@@ -528,18 +535,20 @@ namespace Microsoft.Office.Interop.Word
 
         public Cell Cell(int Row, int Column) { return CellRows[Row - 1][Column - 1]; }
 
-        /// <summary>Each cell's text and its end-of-cell mark, and one end-of-row mark a row.</summary>
-        internal int Length
+        internal int Length { get { return Text.Length; } }
+
+        /// <summary>Each cell's text and its end-of-cell mark, a row ended by a line break.</summary>
+        internal string Text
         {
             get
             {
-                int i = 0;
+                StringBuilder sb = new StringBuilder();
                 foreach (List<Cell> row in CellRows)
                 {
-                    foreach (Cell c in row) i += c.Text.Length + 1;
-                    i++;
+                    foreach (Cell c in row) sb.Append(c.Text).Append('\a');
+                    sb.Append('\n');
                 }
-                return i;
+                return sb.ToString();
             }
         }
 
