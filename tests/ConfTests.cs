@@ -51,9 +51,9 @@ namespace IXVOFEN.Tests
             Assert.True(lang.readLanguage(DataPath, "englisch"));
             Assert.Equal("Size", lang.getLocalText("Größe"));
             Assert.Equal("Volume", lang.getLocalText("volumen"));
-            Assert.Equal("Unbekannt", lang.getLocalText("Unbekannt"));
             Assert.Equal("Basin\nLine", lang.getLocalText("7C", 2, "Becken||Zeile", "\n"));
-            // The index has four lines: the fifth line of the language file is dropped.
+            // An unknown text comes back as it is. The index has four lines: the fifth line of the
+            // language file is dropped, so the lookup walks only entries that have a default text.
             Assert.Equal("Extra", lang.getLocalText("Extra"));
             // A missing language file still returns true.
             Assert.True(lang.readLanguage(DataPath, "fehlt"));

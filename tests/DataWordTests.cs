@@ -40,6 +40,8 @@ namespace IXVOFEN.Tests
                 word.Word_Tabelle_Text(1, 2, "200 m²");
                 word.Word_Tabelle_Text(2, 1, "Volumen");
                 word.Word_Tabelle_Text(2, 2, "1000 m³");
+                word.Word_SeitenumbruchTitel();
+                word.Word_Text("Seite 2");
             });
 
             int iTitle = shown.IndexOf("Belüftung");
@@ -47,6 +49,8 @@ namespace IXVOFEN.Tests
             Assert.True(iTitle >= 0 && iText > iTitle, shown);
             Assert.Contains("Fläche\t200 m²\nVolumen\t1000 m³", shown);
             Assert.True(shown.IndexOf("Fläche") > iText, shown);
+            // The page break goes on the last line, after the table.
+            Assert.Contains("Volumen\t1000 m³\n\fSeite 2", shown);
         }
     
         [Fact]
