@@ -62,6 +62,11 @@ namespace IXVOFEN.Tests
             chinese.readLanguage(DataPath, null);
             chinese.readLanguage(DataPath, "chinesisch");
             Assert.Equal("\u5927\u5C0F", chinese.getLocalText("Groesse"));
+            // Without its language file, Chinese falls back to the default text.
+            ConfLanguage noFile = new ConfLanguage();
+            noFile.readLanguage(DataPath, null);
+            noFile.readLanguage(Path.Combine(DataPath, "fehlt"), "chinesisch");
+            Assert.Equal("Luft", noFile.getLocalText("Luft"));
         }
     }
 }

@@ -118,7 +118,7 @@ namespace IXVOFEN
 				// *** Umlaute werden ä->ae etc,  ß->ss
 				if(resetUmlaute(strDefaultText).ToLower() == objLanguage.Default.ToLower())
 				{
-					if(m_strSelectedLanguage == EnumSprache.chinesisch.ToString())
+					if(m_strSelectedLanguage == EnumSprache.chinesisch.ToString() && objLanguage.Local != null)
 					{
 						strLocalText = getChinesisch(objLanguage.Local);
 					}
