@@ -54,6 +54,20 @@ namespace IXVOFEN.Tests
         }
     
         [Fact]
+        public void CellSuffixIsRaisedOrLoweredAloneAndAFormulaStaysInItsCell()
+        {
+            string shown = Report(word =>
+            {
+                word.Word_Tabelle(2, 2);
+                word.Word_Tabelle_Text(1, 1, "Volumen m", "3", false, -1, true);
+                word.Word_Tabelle_Text(1, 2, "O", "2", false, -1, false);
+                word.Word_Formula(false, "\\F(1;2)", true, 2, 2);
+            });
+
+            Assert.Contains("Volumen m^3\tO_2\n\t{\\F(1;2)}", shown);
+        }
+
+        [Fact]
         public void DemoReportCarriesItsMarkAboveAndBelowAndShowsPictures()
         {
             string strPicture = Path.Combine(Path.GetTempPath(), "ixvofen-bild.png");

@@ -117,10 +117,6 @@ namespace IXVOFEN {
 
         Word_App = new Word.Application();
 
-        // The Document created here is replaced at once by Documents.Add. The document that is
-        // used is the one belonging to Word_App.
-        Word_doc = new Word.Document();
-
         Word_App.Visible = true;
 
         Word_doc = Word_App.Documents.Add(ref missing, ref missing, ref missing, ref missing);
@@ -220,9 +216,11 @@ namespace IXVOFEN {
 
 
 
-        // The active window is closed without saving, so any unsaved content is discarded. With
-        // bClose false, only the references are cleared and Word stays open.
+        // The active window is closed without saving, so any unsaved content is discarded, and
+        // Word is quit. With bClose false, only the references are cleared and Word stays open.
         Word_App.ActiveWindow.Close(ref SaveOptions, ref missing);
+
+        Word_App.Quit(ref SaveOptions, ref missing, ref missing);
 
       }
 
@@ -1296,11 +1294,14 @@ namespace IXVOFEN {
 
         rg.InsertAfter(strSuffix);
 
-        iStart = rg.End;
+        // The suffix stands in front of the end-of-cell mark; only it is raised or lowered.
+        iStart = rg.End - strSuffix.Length - 1;
 
         iLength = strSuffix.Length;
 
         iEnd = rg.End;
+
+        rg = Word_doc.Range(ref iStart, ref iEnd);
 
 
 
@@ -1619,10 +1620,6 @@ namespace IXVOFEN {
 
         object startrange = Word.WdCollapseDirection.wdCollapseEnd;
 
-        // This collapse acts on the whole-document range, which is replaced by the cell range just
-        // below.
-        currentRange.Collapse(ref startrange);
-
 
 
         Word.Table tabIndex = Word_doc.Tables[Word_doc.Tables.Count];
@@ -1632,6 +1629,9 @@ namespace IXVOFEN {
         //Auswaehlen des Textes innerhalb der Tabellen-Zelle
 
         currentRange = tabIndex.Cell(iRow, iColumn).Range;
+
+        // Collapsed to the cell's end, behind its end-of-cell mark, as in Word_Tabelle_Sonderzeichen.
+        currentRange.Collapse(ref startrange);
 
 
 

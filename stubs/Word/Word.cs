@@ -2,7 +2,8 @@
 // these machines: no COM, no Word. It holds only the types and members that DataWORD calls and
 // keeps the document plainly: the body as text and tables in document order, a header and a
 // footer. Formatting, indents, widths, borders, tab stops, zoom, hyphenation and protection are
-// only kept. Application.Activate() shows the active document as plain text on standard output.
+// only kept, but for raised and lowered text in table cells, which is shown behind a ^ or a _.
+// Application.Activate() shows the active document as plain text on standard output.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,6 +43,12 @@ namespace Microsoft.Office.Interop.Word
         public Window ActiveWindow { get { return m_Active.ActiveWindow; } }
 
         public float CentimetersToPoints(float Centimeters) { return Centimeters * 72f / 2.54f; }
+
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            m_Documents.Clear();
+            m_Active = null;
+        }
 
         public void Activate()
         {
@@ -90,8 +97,6 @@ namespace Microsoft.Office.Interop.Word
         internal readonly StringBuilder Header = new StringBuilder();
         internal readonly StringBuilder Footer = new StringBuilder();
 
-        public Document() : this(null) { }
-
         internal Document(Application app)
         {
             // A new document holds one paragraph mark.
@@ -112,10 +117,19 @@ namespace Microsoft.Office.Interop.Word
 
         public Range Range() { return new Range(this, 0, Length); }
 
+        /// <summary>A range that starts in a table cell lies in that cell.</summary>
         public Range Range(ref object Start, ref object End)
         {
             int iStart = Start is int ? (int)Start : 0;
             int iEnd = End is int ? (int)End : Length;
+            foreach (Table table in Tables.All)
+            {
+                foreach (Cell c in table.Cells)
+                {
+                    int iOffset = c.Offset;
+                    if (iStart >= iOffset && iStart <= iOffset + c.Text.Length) return new Range(this, c, iStart - iOffset, iEnd - iOffset);
+                }
+            }
             return new Range(this, iStart, iEnd);
         }
 
@@ -228,7 +242,7 @@ namespace Microsoft.Office.Interop.Word
 
         public void Close(ref object SaveChanges, ref object RouteDocument)
         {
-            if (m_App != null) m_App.Close(m_Doc);
+            m_App.Close(m_Doc);
         }
     }
 
@@ -253,12 +267,18 @@ namespace Microsoft.Office.Interop.Word
 
     public class Font
     {
+        private int m_iSuperscript;
+        private int m_iSubscript;
+
+        /// <summary>Marks the range's characters, where the range lies in a cell.</summary>
+        internal Action<char, bool> Mark;
+
         public float Size { get; set; }
         public int Bold { get; set; }
         public string Name { get; set; }
         public WdColor Color { get; set; }
-        public int Superscript { get; set; }
-        public int Subscript { get; set; }
+        public int Superscript { get { return m_iSuperscript; } set { m_iSuperscript = value; if (Mark != null) Mark('^', value != 0); } }
+        public int Subscript { get { return m_iSubscript; } set { m_iSubscript = value; if (Mark != null) Mark('_', value != 0); } }
     }
 
     public class Paragraphs
@@ -298,7 +318,7 @@ namespace Microsoft.Office.Interop.Word
     public class Range
     {
         private readonly Document m_Doc;
-        private readonly Cell m_Cell;
+        private Cell m_Cell;
         private int m_iStart;
         private int m_iEnd;
 
@@ -312,9 +332,13 @@ namespace Microsoft.Office.Interop.Word
             ParagraphFormat = new ParagraphFormat();
         }
 
-        internal Range(Document doc, Cell cell) : this(doc, 0, cell.Text.Length)
+        /// <summary>A whole cell's range ends behind its end-of-cell mark.</summary>
+        internal Range(Document doc, Cell cell) : this(doc, cell, 0, cell.Text.Length + 1) { }
+
+        internal Range(Document doc, Cell cell, int iStart, int iEnd) : this(doc, iStart, iEnd)
         {
             m_Cell = cell;
+            Font.Mark = (c, bOn) => m_Cell.Mark(m_iStart, m_iEnd, c, bOn);
         }
 
         public int End { get { return Offset + m_iEnd; } }
@@ -333,7 +357,8 @@ namespace Microsoft.Office.Interop.Word
         {
             if (m_Cell != null)
             {
-                m_Cell.Text.Insert(m_iEnd, Text);
+                // Text goes before the end-of-cell mark.
+                m_Cell.Insert(Math.Min(m_iEnd, m_Cell.Text.Length), Text);
             }
             else
             {
@@ -349,8 +374,9 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Collapses the range and moves it by Count units: characters within the body; a cell range
-        /// moved back one cell from its end stays at its own text end.
+        /// Collapses the range towards Count and moves it by Count units: characters within the body,
+        /// or cells in reading order, to the text end of the cell reached. A place behind a cell's
+        /// end-of-cell mark counts as the next cell.
         /// </summary>
         public int Move(ref object Unit, ref object Count)
         {
@@ -360,8 +386,12 @@ namespace Microsoft.Office.Interop.Word
             {
                 iPos = Math.Max(0, Math.Min(iPos + iCount, m_Doc.Length));
             }
-            else if (m_Cell != null)
+            else if ((WdUnits)Unit == WdUnits.wdCell && m_Cell != null)
             {
+                List<Cell> cells = m_Cell.Table.Cells;
+                int iCell = cells.IndexOf(m_Cell) + (iPos > m_Cell.Text.Length ? 1 : 0) + iCount;
+                if (iCell < 0 || iCell >= cells.Count) return 0;
+                m_Cell = cells[iCell];
                 iPos = m_Cell.Text.Length;
             }
             m_iStart = m_iEnd = iPos;
@@ -485,7 +515,7 @@ namespace Microsoft.Office.Interop.Word
         private readonly Document m_Doc;
         internal Tables(Document doc) { m_Doc = doc; }
 
-        private List<Table> All
+        internal List<Table> All
         {
             get
             {
@@ -537,6 +567,17 @@ namespace Microsoft.Office.Interop.Word
 
         internal int Length { get { return Text.Length; } }
 
+        /// <summary>The cells in reading order.</summary>
+        internal List<Cell> Cells
+        {
+            get
+            {
+                List<Cell> cells = new List<Cell>();
+                foreach (List<Cell> row in CellRows) cells.AddRange(row);
+                return cells;
+            }
+        }
+
         /// <summary>Each cell's text and its end-of-cell mark, a row ended by a line break.</summary>
         internal string Text
         {
@@ -573,7 +614,7 @@ namespace Microsoft.Office.Interop.Word
             foreach (List<Cell> row in CellRows)
             {
                 List<string> texts = new List<string>();
-                foreach (Cell c in row) texts.Add(c.Text.ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' '));
+                foreach (Cell c in row) texts.Add(c.Show().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' '));
                 sb.Append(string.Join("\t", texts)).Append('\n');
             }
             return sb.ToString();
@@ -612,32 +653,63 @@ namespace Microsoft.Office.Interop.Word
     public class Cell
     {
         private readonly Document m_Doc;
-        private readonly Table m_Table;
+        internal readonly Table Table;
         internal readonly StringBuilder Text = new StringBuilder();
+
+        /// <summary>A character a character of Text: ^ raised, _ lowered, a space neither.</summary>
+        private readonly StringBuilder m_Marks = new StringBuilder();
 
         internal Cell(Document doc, Table table)
         {
             m_Doc = doc;
-            m_Table = table;
+            Table = table;
         }
 
         public Range Range { get { return new Range(m_Doc, this); } }
         public float PreferredWidth { get; set; }
 
-        internal int Offset { get { return m_Table.OffsetOf(this); } }
+        internal int Offset { get { return Table.OffsetOf(this); } }
+
+        internal void Insert(int iPos, string strText)
+        {
+            Text.Insert(iPos, strText);
+            m_Marks.Insert(iPos, new string(' ', strText.Length));
+        }
+
+        /// <summary>Raising a character ends its lowering, and the other way round.</summary>
+        internal void Mark(int iStart, int iEnd, char cMark, bool bOn)
+        {
+            for (int i = Math.Max(0, iStart); i < Math.Min(iEnd, Text.Length); i++)
+            {
+                if (bOn) m_Marks[i] = cMark;
+                else if (m_Marks[i] == cMark) m_Marks[i] = ' ';
+            }
+        }
+
+        /// <summary>The text, with a ^ or a _ before each run of raised or lowered characters.</summary>
+        internal string Show()
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < Text.Length; i++)
+            {
+                if (m_Marks[i] != ' ' && (i == 0 || m_Marks[i - 1] != m_Marks[i])) sb.Append(m_Marks[i]);
+                sb.Append(Text[i]);
+            }
+            return sb.ToString();
+        }
 
         /// <summary>Joins this cell with another of its row: their texts as paragraphs, the other cell gone.</summary>
         public void Merge(Cell MergeTo)
         {
-            foreach (List<Cell> row in m_Table.CellRows)
+            foreach (List<Cell> row in Table.CellRows)
             {
                 int iFrom = row.IndexOf(this), iTo = row.IndexOf(MergeTo);
                 if (iFrom < 0 || iTo < 0) continue;
                 for (int i = iFrom + 1; i <= iTo; i++)
                 {
                     if (row[i].Text.Length == 0) continue;
-                    if (Text.Length > 0) Text.Append('\r');
-                    Text.Append(row[i].Text);
+                    if (Text.Length > 0) Insert(Text.Length, "\r");
+                    Insert(Text.Length, row[i].Text.ToString());
                 }
                 row.RemoveRange(iFrom + 1, iTo - iFrom);
             }
