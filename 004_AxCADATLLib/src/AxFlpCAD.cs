@@ -1,815 +1,1092 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using CADATLLib;
+
 namespace AxCADATLLib
 {
-	public partial  class AxFlpCAD : System.Windows.Forms.AxHost
-	{
-		/// <summary>
-		/// Reports, for the given shape, the flag that the control calls font behavior set;
-		/// ShapeFontBehaviorReset works on the same shape-level setting.
-		/// </summary>
-		public virtual bool get_ShapeIsFontBehaviorSet(int shapeNumber)
-		{
-			// Every member of this wrapper starts with this check: if the hosted control has not
-			// been created, it throws InvalidActiveXStateException, naming the member and
-			// MethodInvoke, instead of failing on a null reference.
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeIsFontBehaviorSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_ShapeIsFontBehaviorSet(shapeNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Shapes are addressed by an int number and layers by a short number throughout this
-		/// class; use the matching type when adding members.
-		/// </summary>
-		public virtual short get_ShapeLineHeadStartType(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_ShapeLineHeadStartType(shapeNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Sets the start line head type of one shape; the short value is passed to the control
-		/// unchanged, with no range check in this wrapper.
-		/// </summary>
-		public virtual void set_ShapeLineHeadStartType(int shapeNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_ShapeLineHeadStartType(shapeNumber, pVal);
-		}
-		public virtual short get_ShapeLineHeadEndType(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_ShapeLineHeadEndType(shapeNumber);
-			return retVal;
-		}
-		public virtual void set_ShapeLineHeadEndType(int shapeNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_ShapeLineHeadEndType(shapeNumber, pVal);
-		}
-		/// <summary>
-		/// Returns the notes text of a layer exactly as the control reports it, with no trimming or
-		/// null handling here.
-		/// </summary>
-		public virtual string get_LayerNotes(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerNotes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			string retVal =  this.control.get_LayerNotes(layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// The notes string is passed to the control as given; this wrapper applies no length or
-		/// null check.
-		/// </summary>
-		public virtual void set_LayerNotes(short layerNumber, string pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerNotes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerNotes(layerNumber, pVal);
-		}
-		/// <summary>
-		/// Forwards the bool result of the control unchanged, so callers must check it to learn
-		/// whether the setting took effect.
-		/// </summary>
-		public virtual bool ShapeFlowStickyPointSetSex(int shapeNumber, short stickyPoint, short sex)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointSetSex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointSetSex(shapeNumber, stickyPoint, sex);
-			return retVal;
-		}
-		/// <summary>
-		/// Like the other sticky point calls that return bool, the result comes from the control
-		/// and is not turned into an exception.
-		/// </summary>
-		public virtual bool ShapeFlowStickyPointDelete(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointDelete(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		public virtual short get_LayerLineHeadStartType(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerLineHeadStartType(layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Layer line head setters mirror the shape ones but take a short layer number instead of
-		/// an int shape number.
-		/// </summary>
-		public virtual void set_LayerLineHeadStartType(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerLineHeadStartType(layerNumber, pVal);
-		}
-		public virtual short get_LayerLineHeadEndType(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerLineHeadEndType(layerNumber);
-			return retVal;
-		}
-		public virtual void set_LayerLineHeadEndType(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerLineHeadEndType(layerNumber, pVal);
-		}
-		public virtual void ShapeFlowUnglue(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 // This overload always forwards an unglue type of 0 to the control; call the
-			 // two-argument overload to pass any other value.
-			 this.control.ShapeFlowUnglue(shapeNumber,  (short)0);
-		}
-		/// <summary>
-		/// Use this overload when an unglue type other than the default of 0 is needed.
-		/// </summary>
-		public virtual void ShapeFlowUnglue(int shapeNumber, short unglueType)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.ShapeFlowUnglue(shapeNumber, unglueType);
-		}
-		/// <summary>
-		/// Forwards only the shape number; any aperture size used is up to the control.
-		/// </summary>
-		public virtual void ShapeFlowGlueWithinAperture(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGlueWithinAperture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.ShapeFlowGlueWithinAperture(shapeNumber);
-		}
-		/// <summary>
-		/// The X and Y of a sticky point are separate calls; read both for the same shape and point
-		/// before the shape can change.
-		/// </summary>
-		public virtual double ShapeFlowStickyPointGetX(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			// The control's return value is cast to double before it is handed back, so callers
-			// always receive a double whatever numeric type the interop layer reports.
-			double retVal =  (double)this.control.ShapeFlowStickyPointGetX(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		public virtual double ShapeFlowStickyPointGetY(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.ShapeFlowStickyPointGetY(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		/// <summary>
-		/// Reads back the value stored by ShapeFlowStickyPointSetSex for the same shape and point.
-		/// </summary>
-		public virtual short ShapeFlowStickyPointGetSex(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetSex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.ShapeFlowStickyPointGetSex(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		public virtual bool ShapeFlowStickyPointIsGlued(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointIsGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointIsGlued(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		public virtual bool ShapeFlowIsGlued(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowIsGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowIsGlued(shapeNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Returns the control's result as a plain object; the caller must cast or inspect it,
-		/// since no conversion happens here.
-		/// </summary>
-		public virtual object ShapeFlowGetStickyPoints(int shapeNumber, short criteria)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			object retVal =  this.control.ShapeFlowGetStickyPoints(shapeNumber, criteria);
-			return retVal;
-		}
-		/// <summary>
-		/// The count is returned as a short, so it is bounded by the short range.
-		/// </summary>
-		public virtual short ShapeFlowStickyPointCount(int shapeNumber, short criteria)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.ShapeFlowStickyPointCount(shapeNumber, criteria);
-			return retVal;
-		}
-		/// <summary>
-		/// Lets a caller check a sticky point number before passing it to the other sticky point
-		/// calls.
-		/// </summary>
-		public virtual bool ShapeFlowStickyPointIsValid(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointIsValid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointIsValid(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		/// <summary>
-		/// Returns an untyped object from the control, like ShapeFlowGetStickyPoints.
-		/// </summary>
-		public virtual object ShapeFlowGetGluedShapes(int shapeNumber, short flowPathType)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetGluedShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			// This overload always forwards a shape type filter of -1; call the three-argument
-			// overload to supply a different filter.
-			object retVal =  this.control.ShapeFlowGetGluedShapes(shapeNumber, flowPathType,  (short)-1);
-			return retVal;
-		}
-		/// <summary>
-		/// The shape type filter given here is forwarded as is; the two-argument overload uses -1.
-		/// </summary>
-		public virtual object ShapeFlowGetGluedShapes(int shapeNumber, short flowPathType, short shapeTypeFilter)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetGluedShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			object retVal =  this.control.ShapeFlowGetGluedShapes(shapeNumber, flowPathType, shapeTypeFilter);
-			return retVal;
-		}
-		/// <summary>
-		/// The order of the two shape numbers is forwarded unchanged.
-		/// </summary>
-		public virtual bool FlowAreShapesOnSamePath(int shapeNumber1, int shapeNumber2)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowAreShapesOnSamePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.FlowAreShapesOnSamePath(shapeNumber1, shapeNumber2);
-			return retVal;
-		}
-		public virtual bool ShapeFlowStickyPointUnglue(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointUnglue(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		/// <summary>
-		/// Source and destination are passed in that order; swapping them changes which shape is
-		/// treated as the source by the control.
-		/// </summary>
-		public virtual bool ShapeFlowStickyPointGlue(int sourceShapeNumber, short sourceStickyPoint, int destShapeNumber, short destStickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGlue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowStickyPointGlue(sourceShapeNumber, sourceStickyPoint, destShapeNumber, destStickyPoint);
-			return retVal;
-		}
-		/// <summary>
-		/// The glued result comes back as an untyped object and must be cast by the caller.
-		/// </summary>
-		public virtual object ShapeFlowStickyPointGetGlued(int shapeNumber, short stickyPoint)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			object retVal =  this.control.ShapeFlowStickyPointGetGlued(shapeNumber, stickyPoint);
-			return retVal;
-		}
-		/// <summary>
-		/// Returns a short sticky point number on the given shape; the coordinates are forwarded as
-		/// doubles without change.
-		/// </summary>
-		public virtual short ShapeFlowStickyPointGetNearest(int shapeNumber, short criteria, double x, double y)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetNearest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.ShapeFlowStickyPointGetNearest(shapeNumber, criteria, x, y);
-			return retVal;
-		}
-		/// <summary>
-		/// Returns an int, which matches the int type used for shape numbers elsewhere in this
-		/// class.
-		/// </summary>
-		public virtual int FlowConnectShapes(int shapeNumber1, short criteria1, int shapeNumber2, short criteria2, short connectShapeType, short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowConnectShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			int retVal =  this.control.FlowConnectShapes(shapeNumber1, criteria1, shapeNumber2, criteria2, connectShapeType, layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Like FlowConnectShapes, but takes explicit sticky point numbers instead of criteria
-		/// values for each end.
-		/// </summary>
-		public virtual int FlowConnectStickyPoints(int shapeNumber1, short stickyPoint1, int shapeNumber2, short stickyPoint2, short connectShapeType, short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowConnectStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			int retVal =  this.control.FlowConnectStickyPoints(shapeNumber1, stickyPoint1, shapeNumber2, stickyPoint2, connectShapeType, layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Unlike the shape-level form, this returns an untyped object rather than a short.
-		/// </summary>
-		public virtual object CadFlowStickyPointGetNearest(short criteria, double x, double y)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowStickyPointGetNearest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			object retVal =  this.control.CadFlowStickyPointGetNearest(criteria, x, y);
-			return retVal;
-		}
-		public virtual double get_ShapeBoundsLeft(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			// The control's value is cast to double here, as with the other bounds getters, so all
-			// four shape bound getters return the same type.
-			double retVal =  (double)this.control.get_ShapeBoundsLeft(shapeNumber);
-			return retVal;
-		}
-		public virtual double get_ShapeBoundsTop(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_ShapeBoundsTop(shapeNumber);
-			return retVal;
-		}
-		public virtual double get_ShapeBoundsRight(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_ShapeBoundsRight(shapeNumber);
-			return retVal;
-		}
-		public virtual double get_ShapeBoundsBottom(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_ShapeBoundsBottom(shapeNumber);
-			return retVal;
-		}
-		public virtual double get_LayerBoundsBottom(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			// Layer bounds are cast to double like shape bounds, so layer and shape bounds can be
-			// compared without further conversion.
-			double retVal =  (double)this.control.get_LayerBoundsBottom(layerNumber);
-			return retVal;
-		}
-		public virtual double get_LayerBoundsLeft(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_LayerBoundsLeft(layerNumber);
-			return retVal;
-		}
-		public virtual double get_LayerBoundsRight(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_LayerBoundsRight(layerNumber);
-			return retVal;
-		}
-		public virtual double get_LayerBoundsTop(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			double retVal =  (double)this.control.get_LayerBoundsTop(layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Only a setter for shape font justify appears in this class; layer font justify has both
-		/// a getter and a setter.
-		/// </summary>
-		public virtual void set_ShapeFontJustify(int shapeNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_ShapeFontJustify(shapeNumber, pVal);
-		}
-		public virtual short get_ShapeFontScale(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeFontScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_ShapeFontScale(shapeNumber);
-			return retVal;
-		}
-		public virtual void set_ShapeFontScale(int shapeNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeFontScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_ShapeFontScale(shapeNumber, pVal);
-		}
-		/// <summary>
-		/// Shape, layer and whole-drawing font behavior resets are separate calls; each covers only
-		/// its own level.
-		/// </summary>
-		public virtual void ShapeFontBehaviorReset(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.ShapeFontBehaviorReset(shapeNumber);
-		}
-		public virtual void LayerFontBehaviorReset(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.LayerFontBehaviorReset(layerNumber);
-		}
-		public virtual void CadFontBehaviorReset()
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.CadFontBehaviorReset();
-		}
-		/// <summary>
-		/// Font properties are addressed by a short font handle, such as the one from
-		/// get_LayerFontHandle, not by shape or layer number.
-		/// </summary>
-		public virtual string get_FontFace(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			string retVal =  this.control.get_FontFace(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontFace(short fontHandle, string pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontFace(fontHandle, pVal);
-		}
-		public virtual bool get_FontBold(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontBold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_FontBold(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontBold(short fontHandle, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontBold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontBold(fontHandle, pVal);
-		}
-		public virtual bool get_FontItalic(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_FontItalic(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontItalic(short fontHandle, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontItalic(fontHandle, pVal);
-		}
-		public virtual bool get_FontUnderline(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_FontUnderline(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontUnderline(short fontHandle, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontUnderline(fontHandle, pVal);
-		}
-		public virtual bool get_FontStrikeout(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontStrikeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_FontStrikeout(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontStrikeout(short fontHandle, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontStrikeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontStrikeout(fontHandle, pVal);
-		}
-		/// <summary>
-		/// The whole-drawing create and clear calls return nothing, while the layer and shape forms
-		/// return a bool from the control.
-		/// </summary>
-		public virtual void CadFlowCreateStickyPoints()
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.CadFlowCreateStickyPoints();
-		}
-		public virtual bool LayerFlowCreateStickyPoints(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.LayerFlowCreateStickyPoints(layerNumber);
-			return retVal;
-		}
-		public virtual bool ShapeFlowCreateStickyPoints(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowCreateStickyPoints(shapeNumber);
-			return retVal;
-		}
-		public virtual void CadFlowClearStickyPoints()
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.CadFlowClearStickyPoints();
-		}
-		/// <summary>
-		/// The bool result from the control is passed back unchanged; no exception is raised if it
-		/// is false.
-		/// </summary>
-		public virtual bool LayerFlowClearStickyPoints(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.LayerFlowClearStickyPoints(layerNumber);
-			return retVal;
-		}
-		public virtual bool ShapeFlowClearStickyPoints(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.ShapeFlowClearStickyPoints(shapeNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// The layer and shape forms of the action flow flag are separate properties, each with its
-		/// own getter and setter.
-		/// </summary>
-		public virtual bool get_LayerActionFlow(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_LayerActionFlow(layerNumber);
-			return retVal;
-		}
-		public virtual void set_LayerActionFlow(short layerNumber, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerActionFlow(layerNumber, pVal);
-		}
-		public virtual bool get_ShapeActionFlow(int shapeNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			bool retVal =  this.control.get_ShapeActionFlow(shapeNumber);
-			return retVal;
-		}
-		public virtual void set_ShapeActionFlow(int shapeNumber, bool pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_ShapeActionFlow(shapeNumber, pVal);
-		}
-		public virtual double get_FontSize(short fontHandle)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			// Font size is cast to double on read, matching set_FontSize, which takes a double, so
-			// a value read here can be passed straight back.
-			double retVal =  (double)this.control.get_FontSize(fontHandle);
-			return retVal;
-		}
-		public virtual void set_FontSize(short fontHandle, double pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_FontSize(fontHandle, pVal);
-		}
-		/// <summary>
-		/// The handle returned here can be passed to the font getters and setters such as
-		/// get_FontFace and set_FontSize.
-		/// </summary>
-		public virtual short get_LayerFontHandle(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerFontHandle(layerNumber);
-			return retVal;
-		}
-		/// <summary>
-		/// Only the short handle is forwarded; this wrapper does not check it against any known
-		/// font.
-		/// </summary>
-		public virtual void set_LayerFontHandle(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerFontHandle(layerNumber, pVal);
-		}
-		public virtual short get_LayerFontOrientation(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerFontOrientation(layerNumber);
-			return retVal;
-		}
-		public virtual void set_LayerFontOrientation(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerFontOrientation(layerNumber, pVal);
-		}
-		public virtual short get_LayerFontAlign(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerFontAlign(layerNumber);
-			return retVal;
-		}
-		public virtual void set_LayerFontAlign(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerFontAlign(layerNumber, pVal);
-		}
-		public virtual short get_LayerFontJustify(short layerNumber)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			short retVal =  this.control.get_LayerFontJustify(layerNumber);
-			return retVal;
-		}
-		public virtual void set_LayerFontJustify(short layerNumber, short pVal)
-		{
-			if ((object) this.control == null)
-			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			}
-			 this.control.set_LayerFontJustify(layerNumber, pVal);
-		}
-	}
+
+
+    /// <summary>
+    /// Windows Forms host for the FlpCAD ActiveX control.
+    /// </summary>
+    [DefaultEvent("WorldMouseDown")]
+    [DesignTimeVisible(true)]
+    [AxHost.ClsidAttribute("{f97d446a-3364-11d1-a060-00c04fc32e79}")]
+    public partial class AxFlpCAD : AxHost
+    {
+        #region Private Fields
+
+        /// <summary>
+        /// Null until the ActiveX control has been created and attached to this host. Every
+        /// property below checks it before touching the control, so the same rule holds for any
+        /// member added here.
+        /// </summary>
+        private IFlpCAD control;
+
+        /// <summary>
+        /// Holds the event multicaster for this host. The handler fields below each keep one
+        /// delegate per control event.
+        /// </summary>
+        private AxFlpCADEventMulticaster eventMulticaster;
+
+        /// <summary>
+        /// Connection point cookie for the event sink; its lifetime is managed with the control
+        /// rather than by the properties here.
+        /// </summary>
+        private AxHost.ConnectionPointCookie cookie;
+
+        private _CADEvents_DrawBeginEventHandler drawBeginHandler;
+
+        private _CADEvents_DrawEndEventHandler drawEndHandler;
+
+        private _CADEvents_DrawRadiusEventHandler drawRadiusHandler;
+
+        private ShapeNumberDeletedEventHandler shapeNumberDeletedHandler;
+
+        private _CADEvents_FontOpenedEventHandler fontOpenedHandler;
+
+        private _CADEvents_PictureEntryEventHandler pictureEntryHandler;
+
+        private _CADEvents_ShapeNumberAddedEventHandler shapeNumberAddedHandler;
+
+        private ShapeNumberSelectedEventHandler shapeNumberSelectedHandler;
+
+        private WorldMouseDownEventHandler worldMouseDownHandler;
+
+        private WorldMouseMoveEventHandler worldMouseMoveHandler;
+
+        private WorldMouseUpEventHandler worldMouseUpHandler;
+
+        private WorldMouseSnapEventHandler worldMouseSnapHandler;
+
+        private WorldRectPosEventHandler worldRectPosHandler;
+
+        private _CADEvents_ClickEventHandler clickHandler;
+
+        private _CADEvents_DblClickEventHandler dblClickHandler;
+
+        private _CADEvents_FlowGlueEventHandler flowGlueHandler;
+
+        private _CADEvents_FlowSnapEventHandler flowSnapHandler;
+
+        private _CADEvents_FlowUnglueEventHandler flowUnglueHandler;
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AxFlpCAD"/> class.
+        /// </summary>
+        public AxFlpCAD() :
+                base("f97d446a-3364-11d1-a060-00c04fc32e79")
+         {
+            // Registers AboutBox as the handler AxHost uses when an about box is requested for
+            // this control.
+            SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
+            return ;
+        }
+
+        #endregion
+
+
+        #region Public properties
+
+
+        /// <summary>
+        /// BackColor overrides the base property. It is the one property here that tolerates a
+        /// missing control instead of throwing, because forms and the designer read and write it at
+        /// any time.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(-501)]
+        [ComAliasName("System.UInt32")]
+        [Browsable(true)]
+        public override Color BackColor
+        {
+            get
+            {
+
+                // PropsValid is checked as well as null. This getter falls back to the host's own
+                // value rather than throwing while the control is not ready to answer property
+                // reads.
+                if (this.control != null && this.PropsValid())
+                {
+
+                    return AxHost.GetColorFromOleColor(this.control.BackColor);
+                }
+                // Before the control exists, this returns the colour last stored on the host,
+                // which the setter always writes first.
+                return base.BackColor;
+            }
+            set
+            {
+
+                // The host copy is stored first and unconditionally, so a colour set before the
+                // control is created is not lost and the getter can return it.
+                base.BackColor = value;
+                if (this.control != null)
+                {
+
+                    // This forwards only when a control exists. The OLE colour conversion is
+                    // needed because the COM side takes an unsigned 32-bit colour, as the
+                    // ComAliasName on this property states.
+                    this.control.BackColor = AxHost.GetOleColorFromColor(value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The DispId values must match the dispatch ids of the COM interface. Changing one sends
+        /// the call to a different member of the control.
+        /// </summary>
+        [DispId(178)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual flpViewMouseToolVals ViewMouseTool
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    // The exception names the property and whether a get or a set failed. Keep the
+                    // string equal to the property name so the message points at the right member.
+                    throw new AxHost.InvalidActiveXStateException("ViewMouseTool", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewMouseTool;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    // Setters throw just as getters do. A value assigned before the control exists
+                    // is rejected, not queued.
+                    throw new AxHost.InvalidActiveXStateException("ViewMouseTool", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewMouseTool = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(180)]
+        public virtual bool ViewPersistMouseTool
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewPersistMouseTool", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewPersistMouseTool;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewPersistMouseTool", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewPersistMouseTool = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(181)]
+        public virtual bool ViewKeyDelete
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeyDelete", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewKeyDelete;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeyDelete", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewKeyDelete = value;
+            }
+        }
+
+        [DispId(182)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ViewKeyCopy
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeyCopy", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewKeyCopy;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeyCopy", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewKeyCopy = value;
+            }
+        }
+
+        [DispId(183)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Object ShapeSelectNumbers
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ShapeSelectNumbers", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ShapeSelectNumbers;
+            }
+        }
+
+        /// <summary>
+        /// Kept out of the property browser as well as out of serialization, so it is reachable
+        /// only from code.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(187)]
+        public virtual Int16 HiddenViewDialogType
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("HiddenViewDialogType", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.HiddenViewDialogType;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("HiddenViewDialogType", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.HiddenViewDialogType = value;
+            }
+        }
+
+        [DispId(188)]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int32 HiddenViewDialogData
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("HiddenViewDialogData", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.HiddenViewDialogData;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("HiddenViewDialogData", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.HiddenViewDialogData = value;
+            }
+        }
+
+        /// <summary>
+        /// This is read-only. It reports the count the control holds at the moment of the call, so
+        /// it can change between reads as shapes are added or deleted.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(189)]
+        public virtual Int32 CadShapeCount
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadShapeCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadShapeCount;
+            }
+        }
+
+        [DispId(190)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ViewKeySelect
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeySelect", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewKeySelect;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewKeySelect", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewKeySelect = value;
+            }
+        }
+
+        /// <summary>
+        /// GridDrawOrder is a raw Int16 passed through unchanged.
+        /// </summary>
+        [DispId(200)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 GridDrawOrder
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("GridDrawOrder", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.GridDrawOrder;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("GridDrawOrder", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.GridDrawOrder = value;
+            }
+        }
+
+        /// <summary>
+        /// A double passed straight through. Any range check is left to the control.
+        /// </summary>
+        [DispId(201)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual double ZoomRealtimePercentage
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ZoomRealtimePercentage", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ZoomRealtimePercentage;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ZoomRealtimePercentage", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ZoomRealtimePercentage = value;
+            }
+        }
+
+        /// <summary>
+        /// ShapeNumberingMode is a raw Int16 passed through unchanged.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(205)]
+        public virtual Int16 ShapeNumberingMode
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ShapeNumberingMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ShapeNumberingMode;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ShapeNumberingMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ShapeNumberingMode = value;
+            }
+        }
+
+        /// <summary>
+        /// Colour properties convert in both directions through OLE colours; the control stores a
+        /// 32-bit colour, not a System.Drawing.Color.
+        /// </summary>
+        [ComAliasName("System.UInt32")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(214)]
+        public virtual Color CadPenFg
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenFg", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // Converting back from an OLE colour gives a Color built from the stored value, so
+                // a named colour set earlier may come back unnamed.
+                return AxHost.GetColorFromOleColor(this.control.CadPenFg);
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenFg", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadPenFg = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        /// <summary>
+        /// Int16 on the COM side. Widths outside the short range cannot be passed, and any other
+        /// limits are left to the control.
+        /// </summary>
+        [DispId(215)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 CadPenWidth
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadPenWidth;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadPenWidth = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(216)]
+        public virtual Int16 CadPenStyle
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenStyle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadPenStyle;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadPenStyle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadPenStyle = value;
+            }
+        }
+
+        [ComAliasName("System.UInt32")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(217)]
+        public virtual Color CadBrushFg
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushFg", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.control.CadBrushFg);
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushFg", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadBrushFg = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [ComAliasName("System.UInt32")]
+        [DispId(218)]
+        public virtual Color CadBrushBg
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushBg", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.control.CadBrushBg);
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushBg", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadBrushBg = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        [DispId(219)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 CadBrushStyle
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushStyle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadBrushStyle;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushStyle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadBrushStyle = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(220)]
+        public virtual Int16 CadBrushMode
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadBrushMode;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBrushMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadBrushMode = value;
+            }
+        }
+
+        /// <summary>
+        /// ViewMenuMode is a raw Int16 passed through unchanged.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(223)]
+        public virtual Int16 ViewMenuMode
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewMenuMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.ViewMenuMode;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("ViewMenuMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.ViewMenuMode = value;
+            }
+        }
+
+        /// <summary>
+        /// FlowAperture is passed through as given. A zero or negative value reaches the control
+        /// unchanged.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(225)]
+        public virtual Int16 FlowAperture
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowAperture", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.FlowAperture;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowAperture", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowAperture = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a short numeric handle held by the control, passed through without validation.
+        /// </summary>
+        [DispId(226)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 CadFontHandle
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontHandle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadFontHandle;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontHandle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadFontHandle = value;
+            }
+        }
+
+        [DispId(227)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 CadFontOrientation
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontOrientation", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadFontOrientation;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontOrientation", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadFontOrientation = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(228)]
+        public virtual Int16 CadFontAlign
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontAlign", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadFontAlign;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontAlign", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadFontAlign = value;
+            }
+        }
+
+        [DispId(229)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 CadFontJustify
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontJustify", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadFontJustify;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontJustify", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadFontJustify = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(230)]
+        public virtual Int16 CadFontScale
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontScale", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadFontScale;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadFontScale", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadFontScale = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(255)]
+        public virtual Int16 FlowInitMode
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowInitMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.FlowInitMode;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowInitMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowInitMode = value;
+            }
+        }
+
+        /// <summary>
+        /// CadActionFlow is a plain bool flag passed to the control; the wrapper attaches no side
+        /// effects of its own.
+        /// </summary>
+        [DispId(256)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool CadActionFlow
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadActionFlow", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadActionFlow;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadActionFlow", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.CadActionFlow = value;
+            }
+        }
+
+        [DispId(259)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool FlowShowMaleStickyPoints
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowShowMaleStickyPoints", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.FlowShowMaleStickyPoints;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowShowMaleStickyPoints", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowShowMaleStickyPoints = value;
+            }
+        }
+
+        /// <summary>
+        /// The four CadBounds properties are read-only and report the drawing extents as doubles
+        /// from the control. Read them together, because shapes added between the reads can change
+        /// the result.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(287)]
+        public virtual double CadBoundsLeft
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBoundsLeft", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // No caching takes place. Each read makes a separate call into the control.
+                return this.control.CadBoundsLeft;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(288)]
+        public virtual double CadBoundsBottom
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBoundsBottom", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadBoundsBottom;
+            }
+        }
+
+        [DispId(289)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual double CadBoundsRight
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBoundsRight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadBoundsRight;
+            }
+        }
+
+        [DispId(290)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual double CadBoundsTop
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("CadBoundsTop", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.CadBoundsTop;
+            }
+        }
+
+        /// <summary>
+        /// The male and female sticky pen colours are separate properties with their own dispatch
+        /// ids; setting one leaves the other unchanged.
+        /// </summary>
+        [DispId(291)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [ComAliasName("System.UInt32")]
+        public virtual Color FlowMaleStickyPenFg
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowMaleStickyPenFg", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.control.FlowMaleStickyPenFg);
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowMaleStickyPenFg", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowMaleStickyPenFg = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        [ComAliasName("System.UInt32")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(292)]
+        public virtual Color FlowFemaleStickyPenFg
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowFemaleStickyPenFg", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return AxHost.GetColorFromOleColor(this.control.FlowFemaleStickyPenFg);
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowFemaleStickyPenFg", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowFemaleStickyPenFg = AxHost.GetOleColorFromColor(value);
+            }
+        }
+
+        /// <summary>
+        /// A pen style for male sticky points, given as a raw Int16 with no enum. Allowed values
+        /// are defined only by the control.
+        /// </summary>
+        [DispId(293)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual Int16 FlowMaleStickyPenStyle
+        {
+            get
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowMaleStickyPenStyle", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.control.FlowMaleStickyPenStyle;
+            }
+            set
+            {
+
+                if (this.control == null)
+                {
+
+                    throw new AxHost.InvalidActiveXStateException("FlowMaleStickyPenStyle", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.control.FlowMaleStickyPenStyle = value;
+            }
+        }
+        #endregion
+
+
+    }
+
 }
