@@ -607,7 +607,7 @@ namespace AxCADATLLib
                 worldRectPosHandler(sender, e);
         }
         /// <summary>
-        /// The .NET event name differs from the COM name Click. The Ex suffix keeps it separate
+        /// The .NET event name differs from the COM name Click. The Event suffix keeps it separate
         /// from Control.Click on the host.
         /// </summary>
         internal void RaiseOnClickEvent(object sender, _CADEvents_ClickEvent e) 

@@ -314,9 +314,7 @@ namespace AxCADATLLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapePointGetX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to double only widens or repeats the control's return type. No rounding is
-            // applied here.
-            double _ret = ((double)(this.control.ShapePointGetX(shapeNumber, point)));
+            double _ret = this.control.ShapePointGetX(shapeNumber, point);
             return _ret;
         }
         
@@ -329,7 +327,7 @@ namespace AxCADATLLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapePointGetY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _ret = ((double)(this.control.ShapePointGetY(shapeNumber, point)));
+            double _ret = this.control.ShapePointGetY(shapeNumber, point);
             return _ret;
         }
         
@@ -380,7 +378,7 @@ namespace AxCADATLLib
             }
             // This overload passes 0 for both the bit depth and the DPI. Whatever the control does
             // with zero values is what callers of the three-argument form get.
-            bool _ret = this.control.ImageToBitmap(fileName, width, height, ((short)(0)), ((short)(0)));
+            bool _ret = this.control.ImageToBitmap(fileName, width, height, 0, 0);
             return _ret;
         }
         
@@ -410,7 +408,7 @@ namespace AxCADATLLib
             }
             // This overload always draws on layer 0. The returned int is the control's shape
             // number for the new line.
-            int _ret = this.control.DrawLine(x1, y1, x2, y2, ((short)(0)));
+            int _ret = this.control.DrawLine(x1, y1, x2, y2, 0);
             return _ret;
         }
         
@@ -437,7 +435,7 @@ namespace AxCADATLLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawEllipse", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This overload always places the ellipse on layer 0.
-            int _ret = this.control.DrawEllipse(centerX, centerY, radiusX, radiusY, ((short)(0)));
+            int _ret = this.control.DrawEllipse(centerX, centerY, radiusX, radiusY, 0);
             return _ret;
         }
         
@@ -464,7 +462,7 @@ namespace AxCADATLLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawRectangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This overload always places the rectangle on layer 0.
-            int _ret = this.control.DrawRectangle(x1, y1, x2, y2, ((short)(0)));
+            int _ret = this.control.DrawRectangle(x1, y1, x2, y2, 0);
             return _ret;
         }
         
@@ -492,7 +490,7 @@ namespace AxCADATLLib
             }
             // This overload always places the arc on layer 0. The angles are passed through
             // unchanged, so their unit and direction are defined by the control.
-            int _ret = this.control.DrawArc(centerX, centerY, radiusX, radiusY, startAngle, endAngle, ((short)(0)));
+            int _ret = this.control.DrawArc(centerX, centerY, radiusX, radiusY, startAngle, endAngle, 0);
             return _ret;
         }
         
@@ -519,7 +517,7 @@ namespace AxCADATLLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawPieSlice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This overload always places the pie slice on layer 0.
-            int _ret = this.control.DrawPieSlice(centerX, centerY, radiusX, radiusY, startAngle, endAngle, ((short)(0)));
+            int _ret = this.control.DrawPieSlice(centerX, centerY, radiusX, radiusY, startAngle, endAngle, 0);
             return _ret;
         }
         
@@ -546,7 +544,7 @@ namespace AxCADATLLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawChord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This overload always places the chord on layer 0.
-            int _ret = this.control.DrawChord(centerX, centerY, radiusX, radiusY, startAngle, endAngle, ((short)(0)));
+            int _ret = this.control.DrawChord(centerX, centerY, radiusX, radiusY, startAngle, endAngle, 0);
             return _ret;
         }
         
@@ -573,7 +571,7 @@ namespace AxCADATLLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageToGIF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This overload passes 0 as the DPI.
-            bool _ret = this.control.ImageToGIF(fileName, width, height, ((short)(0)));
+            bool _ret = this.control.ImageToGIF(fileName, width, height, 0);
             return _ret;
         }
         
@@ -614,7 +612,7 @@ namespace AxCADATLLib
             }
             // This overload always uses search method 1. Use the three-argument overload to choose
             // another method.
-            int _ret = this.control.ShapeHitTest(x, y, ((short)(1)));
+            int _ret = this.control.ShapeHitTest(x, y, 1);
             return _ret;
         }
         
@@ -1045,7 +1043,7 @@ namespace AxCADATLLib
             }
             // This overload always adds the shape to layer 0. The return value is the new shape
             // number from the control.
-            int _ret = this.control.ShapeAdd(shapeType, ((short)(0)));
+            int _ret = this.control.ShapeAdd(shapeType, 0);
             return _ret;
         }
         

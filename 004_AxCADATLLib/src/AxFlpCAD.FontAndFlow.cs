@@ -11,7 +11,7 @@ namespace AxCADATLLib
 			// Every member of this wrapper starts with this check: if the hosted control has not
 			// been created, it throws InvalidActiveXStateException, naming the member and
 			// MethodInvoke, instead of failing on a null reference.
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeIsFontBehaviorSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -24,7 +24,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual short get_ShapeLineHeadStartType(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -37,7 +37,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void set_ShapeLineHeadStartType(int shapeNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -45,7 +45,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_ShapeLineHeadEndType(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -54,7 +54,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_ShapeLineHeadEndType(int shapeNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -66,7 +66,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual string get_LayerNotes(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerNotes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -79,7 +79,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void set_LayerNotes(short layerNumber, string pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerNotes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -91,7 +91,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool ShapeFlowStickyPointSetSex(int shapeNumber, short stickyPoint, short sex)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointSetSex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -104,7 +104,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool ShapeFlowStickyPointDelete(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointDelete", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -113,7 +113,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_LayerLineHeadStartType(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -126,7 +126,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void set_LayerLineHeadStartType(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerLineHeadStartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -134,7 +134,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_LayerLineHeadEndType(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -143,7 +143,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_LayerLineHeadEndType(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerLineHeadEndType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -151,7 +151,7 @@ namespace AxCADATLLib
 		}
 		public virtual void ShapeFlowUnglue(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -164,7 +164,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void ShapeFlowUnglue(int shapeNumber, short unglueType)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -175,7 +175,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void ShapeFlowGlueWithinAperture(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGlueWithinAperture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -187,22 +187,20 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual double ShapeFlowStickyPointGetX(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The control's return value is cast to double before it is handed back, so callers
-			// always receive a double whatever numeric type the interop layer reports.
-			double retVal =  (double)this.control.ShapeFlowStickyPointGetX(shapeNumber, stickyPoint);
+			double retVal =  this.control.ShapeFlowStickyPointGetX(shapeNumber, stickyPoint);
 			return retVal;
 		}
 		public virtual double ShapeFlowStickyPointGetY(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.ShapeFlowStickyPointGetY(shapeNumber, stickyPoint);
+			double retVal =  this.control.ShapeFlowStickyPointGetY(shapeNumber, stickyPoint);
 			return retVal;
 		}
 		/// <summary>
@@ -210,7 +208,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual short ShapeFlowStickyPointGetSex(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetSex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -219,7 +217,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool ShapeFlowStickyPointIsGlued(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointIsGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -228,7 +226,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool ShapeFlowIsGlued(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowIsGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -241,7 +239,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual object ShapeFlowGetStickyPoints(int shapeNumber, short criteria)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -253,7 +251,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual short ShapeFlowStickyPointCount(int shapeNumber, short criteria)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -266,7 +264,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool ShapeFlowStickyPointIsValid(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointIsValid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -278,7 +276,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual object ShapeFlowGetGluedShapes(int shapeNumber, short flowPathType)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetGluedShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -292,7 +290,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual object ShapeFlowGetGluedShapes(int shapeNumber, short flowPathType, short shapeTypeFilter)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowGetGluedShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -304,7 +302,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool FlowAreShapesOnSamePath(int shapeNumber1, int shapeNumber2)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowAreShapesOnSamePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -313,7 +311,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool ShapeFlowStickyPointUnglue(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointUnglue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -326,7 +324,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool ShapeFlowStickyPointGlue(int sourceShapeNumber, short sourceStickyPoint, int destShapeNumber, short destStickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGlue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -338,7 +336,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual object ShapeFlowStickyPointGetGlued(int shapeNumber, short stickyPoint)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetGlued", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -351,7 +349,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual short ShapeFlowStickyPointGetNearest(int shapeNumber, short criteria, double x, double y)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowStickyPointGetNearest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -364,7 +362,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual int FlowConnectShapes(int shapeNumber1, short criteria1, int shapeNumber2, short criteria2, short connectShapeType, short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowConnectShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -377,7 +375,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual int FlowConnectStickyPoints(int shapeNumber1, short stickyPoint1, int shapeNumber2, short stickyPoint2, short connectShapeType, short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FlowConnectStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -389,7 +387,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual object CadFlowStickyPointGetNearest(short criteria, double x, double y)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowStickyPointGetNearest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -398,78 +396,74 @@ namespace AxCADATLLib
 		}
 		public virtual double get_ShapeBoundsLeft(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The control's value is cast to double here, as with the other bounds getters, so all
-			// four shape bound getters return the same type.
-			double retVal =  (double)this.control.get_ShapeBoundsLeft(shapeNumber);
+			double retVal =  this.control.get_ShapeBoundsLeft(shapeNumber);
 			return retVal;
 		}
 		public virtual double get_ShapeBoundsTop(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_ShapeBoundsTop(shapeNumber);
+			double retVal =  this.control.get_ShapeBoundsTop(shapeNumber);
 			return retVal;
 		}
 		public virtual double get_ShapeBoundsRight(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_ShapeBoundsRight(shapeNumber);
+			double retVal =  this.control.get_ShapeBoundsRight(shapeNumber);
 			return retVal;
 		}
 		public virtual double get_ShapeBoundsBottom(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeBoundsBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_ShapeBoundsBottom(shapeNumber);
+			double retVal =  this.control.get_ShapeBoundsBottom(shapeNumber);
 			return retVal;
 		}
 		public virtual double get_LayerBoundsBottom(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsBottom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// Layer bounds are cast to double like shape bounds, so layer and shape bounds can be
-			// compared without further conversion.
-			double retVal =  (double)this.control.get_LayerBoundsBottom(layerNumber);
+			double retVal =  this.control.get_LayerBoundsBottom(layerNumber);
 			return retVal;
 		}
 		public virtual double get_LayerBoundsLeft(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_LayerBoundsLeft(layerNumber);
+			double retVal =  this.control.get_LayerBoundsLeft(layerNumber);
 			return retVal;
 		}
 		public virtual double get_LayerBoundsRight(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_LayerBoundsRight(layerNumber);
+			double retVal =  this.control.get_LayerBoundsRight(layerNumber);
 			return retVal;
 		}
 		public virtual double get_LayerBoundsTop(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerBoundsTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal =  (double)this.control.get_LayerBoundsTop(layerNumber);
+			double retVal =  this.control.get_LayerBoundsTop(layerNumber);
 			return retVal;
 		}
 		/// <summary>
@@ -478,7 +472,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void set_ShapeFontJustify(int shapeNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -486,7 +480,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_ShapeFontScale(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeFontScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -495,7 +489,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_ShapeFontScale(int shapeNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeFontScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -507,7 +501,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void ShapeFontBehaviorReset(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -515,7 +509,7 @@ namespace AxCADATLLib
 		}
 		public virtual void LayerFontBehaviorReset(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -523,7 +517,7 @@ namespace AxCADATLLib
 		}
 		public virtual void CadFontBehaviorReset()
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFontBehaviorReset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -535,7 +529,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual string get_FontFace(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -544,7 +538,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_FontFace(short fontHandle, string pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -552,7 +546,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool get_FontBold(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontBold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -561,7 +555,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_FontBold(short fontHandle, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontBold", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -569,7 +563,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool get_FontItalic(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -578,7 +572,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_FontItalic(short fontHandle, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -586,7 +580,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool get_FontUnderline(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -595,7 +589,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_FontUnderline(short fontHandle, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -603,7 +597,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool get_FontStrikeout(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontStrikeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -612,7 +606,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_FontStrikeout(short fontHandle, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontStrikeout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -624,7 +618,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void CadFlowCreateStickyPoints()
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -632,7 +626,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool LayerFlowCreateStickyPoints(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -641,7 +635,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool ShapeFlowCreateStickyPoints(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowCreateStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -650,7 +644,7 @@ namespace AxCADATLLib
 		}
 		public virtual void CadFlowClearStickyPoints()
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -662,7 +656,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool LayerFlowClearStickyPoints(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LayerFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -671,7 +665,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool ShapeFlowClearStickyPoints(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShapeFlowClearStickyPoints", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -684,7 +678,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual bool get_LayerActionFlow(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -693,7 +687,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_LayerActionFlow(short layerNumber, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -701,7 +695,7 @@ namespace AxCADATLLib
 		}
 		public virtual bool get_ShapeActionFlow(int shapeNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -710,7 +704,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_ShapeActionFlow(int shapeNumber, bool pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_ShapeActionFlow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -718,18 +712,16 @@ namespace AxCADATLLib
 		}
 		public virtual double get_FontSize(short fontHandle)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// Font size is cast to double on read, matching set_FontSize, which takes a double, so
-			// a value read here can be passed straight back.
-			double retVal =  (double)this.control.get_FontSize(fontHandle);
+			double retVal =  this.control.get_FontSize(fontHandle);
 			return retVal;
 		}
 		public virtual void set_FontSize(short fontHandle, double pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_FontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -741,7 +733,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual short get_LayerFontHandle(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -754,7 +746,7 @@ namespace AxCADATLLib
 		/// </summary>
 		public virtual void set_LayerFontHandle(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -762,7 +754,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_LayerFontOrientation(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -771,7 +763,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_LayerFontOrientation(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -779,7 +771,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_LayerFontAlign(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -788,7 +780,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_LayerFontAlign(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontAlign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -796,7 +788,7 @@ namespace AxCADATLLib
 		}
 		public virtual short get_LayerFontJustify(short layerNumber)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayerFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -805,7 +797,7 @@ namespace AxCADATLLib
 		}
 		public virtual void set_LayerFontJustify(short layerNumber, short pVal)
 		{
-			if ((object) this.control == null)
+			if (this.control == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_LayerFontJustify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}

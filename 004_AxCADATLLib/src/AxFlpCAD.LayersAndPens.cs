@@ -71,9 +71,7 @@ namespace AxCADATLLib {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CadLoad", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to short is needed because the literal 0 is an int and the control's
-            // parameter is a short.
-            bool retVal = this.control.CadLoad(fileName, layerNumber, -1, ((short)(0)));
+            bool retVal = this.control.CadLoad(fileName, layerNumber, -1, 0);
             return retVal;
         }
         /// <summary>
@@ -257,14 +255,13 @@ namespace AxCADATLLib {
             this.control.ShapeToFront(shapeNumber);
         }
         /// <summary>
-        /// The area comes back from the control as is. The cast to double only fixes the static
-        /// type and does not rescale the value.
+        /// The area comes back from the control as is.
         /// </summary>
         public virtual double get_ShapeArea(int shapeNumber) {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ShapeArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.control.get_ShapeArea(shapeNumber)));
+            double retVal = this.control.get_ShapeArea(shapeNumber);
             return retVal;
         }
         /// <summary>
@@ -325,15 +322,14 @@ namespace AxCADATLLib {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AbsToWorldX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // As in get_ShapeArea, the cast does not convert units.
-            double retVal = ((double)(this.control.AbsToWorldX(absX)));
+            double retVal = this.control.AbsToWorldX(absX);
             return retVal;
         }
         public virtual double AbsToWorldY(int absY) {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AbsToWorldY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.control.AbsToWorldY(absY)));
+            double retVal = this.control.AbsToWorldY(absY);
             return retVal;
         }
         /// <summary>
@@ -599,9 +595,7 @@ namespace AxCADATLLib {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageToPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The (short) casts are needed because 0 is an int literal and the control's
-            // parameters are shorts.
-            bool retVal = this.control.ImageToPNG(fileName, width, height, false, ((short)(0)), ((short)(0)));
+            bool retVal = this.control.ImageToPNG(fileName, width, height, false, 0, 0);
             return retVal;
         }
         /// <summary>
@@ -710,8 +704,7 @@ namespace AxCADATLLib {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImageOpenBitmap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast makes the literal 0 a short to match the control's addFlag parameter.
-            bool retVal = this.control.ImageOpenBitmap(shapeNumber, fileName, style, ((short)(0)));
+            bool retVal = this.control.ImageOpenBitmap(shapeNumber, fileName, style, 0);
             return retVal;
         }
         public virtual bool ImageOpenBitmap(short shapeNumber, string fileName, short style, short addFlag) {

@@ -87,7 +87,6 @@ namespace AxCADATLLib
             // Registers AboutBox as the handler AxHost uses when an about box is requested for
             // this control.
             SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
-            return ;
         }
 
         #endregion

@@ -23,7 +23,7 @@ namespace CADATLLib {
             // If the container does not expose a connection point for this IID,
             // FindConnectionPoint fails with a COMException and nothing is advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref EventsIID, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             // In the add and remove methods the connection point and the list become null
             // together, so replacing the list here does not drop sinks that are still advised.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
