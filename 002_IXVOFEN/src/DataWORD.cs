@@ -339,7 +339,7 @@ namespace IXVOFEN {
 
 
 
-        //if statement fÃ¼r positive arryrange
+        //if statement für positive arryrange
 
         object iRangeStart;
 
@@ -787,7 +787,7 @@ namespace IXVOFEN {
 
       if(bClearAll == true) {
 
-        sel.ParagraphFormat.TabStops.ClearAll();  //TabstopÂ´s
+        sel.ParagraphFormat.TabStops.ClearAll();  //Tabstop´s
 
       }
 
@@ -875,7 +875,7 @@ namespace IXVOFEN {
 
 
 
-        //Der Folgendecode wird ausgefÃ¼hrt, wenn das Unterchapter als neue Seite angefÃ¼gt werden
+        //Der Folgendecode wird ausgeführt, wenn das Unterchapter als neue Seite angefügt werden
 
         //solll.
 
@@ -1023,7 +1023,7 @@ namespace IXVOFEN {
 
 
 
-        //Hier wird die Tabellenbreite gleichmÃ¤ssig auf alle Spalten verteilt
+        //Hier wird die Tabellenbreite gleichmässig auf alle Spalten verteilt
 
         vtab.PreferredWidthType = Word.WdPreferredWidthType.wdPreferredWidthPoints;
 
@@ -1502,7 +1502,7 @@ namespace IXVOFEN {
         // marker.
         r1.Move(ref oUnit, ref iCount);
 
-        //sonst wird das sonderzeichen an den text gehÃ¤ngt und es sieht strange aus
+        //sonst wird das sonderzeichen an den text gehängt und es sieht strange aus
 
         r1.InsertSymbol(iCharacterNumber, ref strFont, ref bUnicode, ref missing);
 
@@ -1556,7 +1556,7 @@ namespace IXVOFEN {
 
     /// <param>
 
-    /// \ellipsis statt 20 punkte Ãbersichtlicher durch  \F(...;...) ,...bleibt im Text stehen
+    /// \ellipsis statt 20 punkte Übersichtlicher durch  \F(...;...) ,...bleibt im Text stehen
 
     /// </param>
 
