@@ -333,9 +333,7 @@ namespace IXVOFEN {
 
         Word.Range r1 = Word_doc.Range(ref missing, ref missing); //begin der range
 
-        String s1 = strTitle;
-
-        r1.InsertAfter(s1);
+        r1.InsertAfter(strTitle);
 
 
 
@@ -349,13 +347,13 @@ namespace IXVOFEN {
         // is styled too. The start is clamped at 0 so Range never gets a negative start when the
         // document holds little more than this text. Example: an empty document plus "Report" (6
         // characters) ends at 7, and 7 - 6 - 1 = 0.
-        if((r1.End - s1.Length - 1) < 0) {
+        if((r1.End - strTitle.Length - 1) < 0) {
 
           iRangeStart= 0;
 
         } else {
 
-          iRangeStart= r1.End - s1.Length - 1;
+          iRangeStart= r1.End - strTitle.Length - 1;
 
         }
 
@@ -474,16 +472,14 @@ namespace IXVOFEN {
 
         Word.Range r1 = Word_doc.Range(ref missing, ref missing); //begin der range
 
-        String s1 = strSubTitle;
-
-        r1.InsertAfter(s1);
+        r1.InsertAfter(strSubTitle);
 
 
 
         // Same span as in Word_Title, one character before the inserted text up to the end, but
         // without the clamp at 0. The start must not be negative, so this method needs text
         // already before it in the document.
-        object iRangeStart = r1.End - s1.Length - 1;
+        object iRangeStart = r1.End - strSubTitle.Length - 1;
 
         object iRangeEnd = r1.End;
 
@@ -779,7 +775,7 @@ namespace IXVOFEN {
 
 
 
-      float fistCentimer = 1.25f;
+      float fDefaultTabStop = 1.25f;
 
 
 
@@ -795,7 +791,7 @@ namespace IXVOFEN {
 
       // This sets the default tab spacing for the whole document to 1.25 cm. The explicit stop at
       // fCentimeters is then added only to the paragraphs in the current selection.
-      Word_App.ActiveDocument.DefaultTabStop = Word_App.CentimetersToPoints(fistCentimer);
+      Word_App.ActiveDocument.DefaultTabStop = Word_App.CentimetersToPoints(fDefaultTabStop);
 
 
 
@@ -1208,7 +1204,7 @@ namespace IXVOFEN {
 
     public void Word_Tabelle_Text_8(int iRow, int iColumn, String strText, bool bBold,  int iAusrichtung, double dEinzugRechts, double dEinzugLinks) {
 
-      Word_Tabelle_Text(iRow, iColumn, strText, bBold, iAusrichtung, dEinzugRechts, dEinzugLinks, 8);
+      Word_Tabelle_Text(iRow, iColumn, strText, bBold, iAusrichtung, dEinzugRechts, dEinzugLinks, c_iFont_Text_8);
 
     }
 
@@ -1224,7 +1220,7 @@ namespace IXVOFEN {
 
     public void Word_Tabelle_Text_8(int iRow, int iColumn, String strText, String strSuffix, bool bBold,  int iAusrichtung, bool bSuffixHochgestellt) {
 
-      Word_Tabelle_Text(iRow, iColumn, strText, strSuffix, bBold, iAusrichtung, bSuffixHochgestellt, 8);
+      Word_Tabelle_Text(iRow, iColumn, strText, strSuffix, bBold, iAusrichtung, bSuffixHochgestellt, c_iFont_Text_8);
 
     }
 
@@ -1264,12 +1260,6 @@ namespace IXVOFEN {
 
         rg.InsertAfter(strText);
 
-        object iStart = rg.End;
-
-        int iLength = strText.Length;
-
-        object iEnd = rg.End;
-
 
 
         rg.Font.Size = iFontSize;
@@ -1295,11 +1285,9 @@ namespace IXVOFEN {
         rg.InsertAfter(strSuffix);
 
         // The suffix stands in front of the end-of-cell mark; only it is raised or lowered.
-        iStart = rg.End - strSuffix.Length - 1;
+        object iStart = rg.End - strSuffix.Length - 1;
 
-        iLength = strSuffix.Length;
-
-        iEnd = rg.End;
+        object iEnd = rg.End;
 
         rg = Word_doc.Range(ref iStart, ref iEnd);
 
@@ -1360,12 +1348,6 @@ namespace IXVOFEN {
         Word.Range rg = tabIndex.Cell(iRow, iColumn).Range;
 
         rg.InsertAfter(strText);
-
-        object iStart = rg.End;
-
-        int iLength = strText.Length;
-
-        object iEnd = rg.End;
 
 
 
@@ -1487,9 +1469,9 @@ namespace IXVOFEN {
 
 
 
-        object startrange = Word.WdCollapseDirection.wdCollapseEnd;
+        object oCollapseDirection = Word.WdCollapseDirection.wdCollapseEnd;
 
-        r1.Collapse(ref startrange);  // hier kommt das zeichen rein
+        r1.Collapse(ref oCollapseDirection);  // hier kommt das zeichen rein
 
         object iCount = -1;
 
@@ -1618,7 +1600,7 @@ namespace IXVOFEN {
 
       if(bTable) {
 
-        object startrange = Word.WdCollapseDirection.wdCollapseEnd;
+        object oCollapseDirection = Word.WdCollapseDirection.wdCollapseEnd;
 
 
 
@@ -1631,7 +1613,7 @@ namespace IXVOFEN {
         currentRange = tabIndex.Cell(iRow, iColumn).Range;
 
         // Collapsed to the cell's end, behind its end-of-cell mark, as in Word_Tabelle_Sonderzeichen.
-        currentRange.Collapse(ref startrange);
+        currentRange.Collapse(ref oCollapseDirection);
 
 
 
