@@ -486,7 +486,7 @@ namespace IXVOFEN
 
             double d = dTGeblaese / dTort;
             d = Math.Pow(d, k);
-            d = (273.15 + dAnsaugtemperatur) * d;
+            d = (Norm_Temperatur + dAnsaugtemperatur) * d;
             d = d - dAnsaugtemperatur - Norm_Temperatur;
 
             return d;

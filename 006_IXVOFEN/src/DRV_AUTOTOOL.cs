@@ -15,8 +15,7 @@ namespace IXVOFEN {
         public static void DocumentInLogFile(string strAppPath, string strLogText) {
             try {
 
-                System.DateTime DTnow = new System.DateTime();
-                DTnow = System.DateTime.Now;
+                System.DateTime DTnow = System.DateTime.Now;
                 // Invariant culture keeps the timestamp layout fixed regardless of the user's
                 // regional settings.
                 strLogText = DTnow.ToString("yyyy-MM-dd HH:mm:ss ", System.Globalization.DateTimeFormatInfo.InvariantInfo) + strLogText;
@@ -51,8 +50,7 @@ namespace IXVOFEN {
 
         private static void checkLogfileSize(string strAppPath) {
             try {
-                System.DateTime DTnow = new System.DateTime();
-                DTnow = System.DateTime.Now;
+                System.DateTime DTnow = System.DateTime.Now;
 
                 int nLogfileSize = 1048576;
                 // The history name carries the time to the second, e.g.
