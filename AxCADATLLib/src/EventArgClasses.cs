@@ -5,7 +5,7 @@ namespace AxCADATLLib
 
     /// <summary>
     /// There are delegates here only for the argument types that keep the _CADEvents_ prefix. The
-    /// other events use handler types declared elsewhere in the partial class.
+    /// other events use the handler types in EventHandlers.cs.
     /// </summary>
     public delegate void _CADEvents_DrawBeginEventHandler(object sender, _CADEvents_DrawBeginEvent e);
     public delegate void _CADEvents_DrawEndEventHandler(object sender, _CADEvents_DrawEndEvent e);
